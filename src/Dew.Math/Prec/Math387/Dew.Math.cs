@@ -84,6 +84,8 @@ namespace Dew.Math
         public partial class EMtxVecExceptionMeta : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             
+            public static EMtxVecExceptionMeta ag;
+            
             public EMtxVecExceptionMeta()
             {
                 FInstanceTypeHandle = typeof(EMtxVecException).TypeHandle;
@@ -116,6 +118,18 @@ namespace Dew.Math
                 return r;
             }
         }
+        
+        public EMtxVecException()
+        {
+        }
+        
+        public EMtxVecException(string message) : base(message)
+        {
+        }
+        
+        public EMtxVecException(string message, System.Exception innerException) : base(message, innerException)
+        {
+        }
     }
     
     [TUnitNameAttribute("Dew.Math.Math387")]
@@ -126,6 +140,8 @@ namespace Dew.Math
         [CLSCompliantAttribute(false)]
         public partial class EOutOfMemoryMeta : Borland.Delphi.__na21253d601aa31a4612b438b
         {
+            
+            public static EOutOfMemoryMeta ah;
             
             public EOutOfMemoryMeta()
             {
@@ -159,6 +175,18 @@ namespace Dew.Math
                 return r;
             }
         }
+        
+        public EOutOfMemory()
+        {
+        }
+        
+        public EOutOfMemory(string message) : base(message)
+        {
+        }
+        
+        public EOutOfMemory(string message, System.Exception innerException) : base(message, innerException)
+        {
+        }
     }
     
     [TUnitNameAttribute("Dew.Math.Math387")]
@@ -169,6 +197,8 @@ namespace Dew.Math
         [CLSCompliantAttribute(false)]
         public partial class EMtxVecRangeErrorMeta : EMtxVecException.EMtxVecExceptionMeta
         {
+            
+            public static EMtxVecRangeErrorMeta ai;
             
             public EMtxVecRangeErrorMeta()
             {
@@ -203,6 +233,18 @@ namespace Dew.Math
                 return r;
             }
         }
+        
+        public EMtxVecRangeError()
+        {
+        }
+        
+        public EMtxVecRangeError(string message) : base(message)
+        {
+        }
+        
+        public EMtxVecRangeError(string message, System.Exception innerException) : base(message, innerException)
+        {
+        }
     }
     
     [TUnitNameAttribute("Dew.Math.Math387")]
@@ -213,6 +255,8 @@ namespace Dew.Math
         [CLSCompliantAttribute(false)]
         public partial class EMtxVecInvalidArgumentMeta : EMtxVecException.EMtxVecExceptionMeta
         {
+            
+            public static EMtxVecInvalidArgumentMeta aj;
             
             public EMtxVecInvalidArgumentMeta()
             {
@@ -246,6 +290,18 @@ namespace Dew.Math
                 
                 return r;
             }
+        }
+        
+        public EMtxVecInvalidArgument()
+        {
+        }
+        
+        public EMtxVecInvalidArgument(string message) : base(message)
+        {
+        }
+        
+        public EMtxVecInvalidArgument(string message, System.Exception innerException) : base(message, innerException)
+        {
         }
     }
 
