@@ -57,14 +57,15 @@ namespace Dew.Math.Tests
         }
 
         [Theory]
-        [InlineData(typeof(TCompare), typeof(uint), TCompare.cmpRelative)]
-        [InlineData(typeof(TFFTStorageFormat), typeof(uint), TFFTStorageFormat.fsfPerm)]
-        [InlineData(typeof(TIndexType), typeof(uint), TIndexType.indMask)]
-        [InlineData(typeof(TPrecision), typeof(uint), TPrecision.prInt24)]
-        [InlineData(typeof(TRounding), typeof(uint), TRounding.rnRound)]
-        [InlineData(typeof(TDistribution), typeof(byte), TDistribution.distZIPF)]
-        public void OptionEnumsKeepTheirValues(Type enumType, Type underlying, Enum last)
+        [InlineData(typeof(uint), TCompare.cmpRelative)]
+        [InlineData(typeof(uint), TFFTStorageFormat.fsfPerm)]
+        [InlineData(typeof(uint), TIndexType.indMask)]
+        [InlineData(typeof(uint), TPrecision.prInt24)]
+        [InlineData(typeof(uint), TRounding.rnRound)]
+        [InlineData(typeof(byte), TDistribution.distZIPF)]
+        public void OptionEnumsKeepTheirValues(Type underlying, Enum last)
         {
+            var enumType = last.GetType();
             Assert.Equal(underlying, Enum.GetUnderlyingType(enumType));
             var values = Enum.GetValues(enumType).Cast<object>().Select(Convert.ToInt32);
             Assert.Equal(Enumerable.Range(0, Convert.ToInt32(last) + 1), values);
